@@ -90,12 +90,12 @@ namespace MpDemo
 			// The application context is used so the manager does not hold this activity.
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
 			// The toast is inside the try, so it shows only when SetResource returns without
-			// throwing; any failure is swallowed and the user sees nothing.
+			// throwing; on a failure the user is told the wallpaper was not set.
 			try {wpm.SetResource(Resource.Drawable.Wall4);
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
 		void Butt_Click (object sender, EventArgs e)
@@ -105,7 +105,7 @@ namespace MpDemo
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
 		void U_Click (object sender, EventArgs e)
@@ -115,7 +115,7 @@ namespace MpDemo
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
 		void B_Click (object sender, EventArgs e)
@@ -125,7 +125,7 @@ namespace MpDemo
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
 		void Bu_Click (object sender, EventArgs e)
@@ -135,7 +135,7 @@ namespace MpDemo
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
 		void But_Click (object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace MpDemo
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
 		void ButtonSetWallpaper_Click (object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace MpDemo
 				Toast s = Toast.MakeText(this, "Image Set as WallPaper" , ToastLength.Short);
 				s.SetGravity(GravityFlags.Center, 0, 0);
 				s.Show();
-			}catch (Exception){}
+			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 	}
 }

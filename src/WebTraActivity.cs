@@ -32,7 +32,7 @@ namespace MpDemo
 		}
 		/// <summary>
 		/// On Back with history, the WebView is paused before going back so playback on the current
-		/// page stops; with no history the activity closes normally.
+		/// page stops, then resumed for the page it returns to; with no history the activity closes normally.
 		/// </summary>
 		public override bool OnKeyDown(Keycode keyCode, KeyEvent e) {
 
@@ -40,6 +40,7 @@ namespace MpDemo
 			{
 				localWebView.OnPause();
 				localWebView.GoBack();
+				localWebView.OnResume();
 				return true;
 			}
 

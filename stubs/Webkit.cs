@@ -47,6 +47,8 @@ namespace Android.Webkit
 
 		public void OnPause () => Paused = true;
 
+		public void OnResume () => Paused = false;
+
 		/// <summary>
 		/// The user follows a link in the page: with a WebViewClient the view loads it itself; without one
 		/// Android hands the URL to the browser and the view keeps its page.

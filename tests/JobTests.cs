@@ -101,7 +101,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void TrailerViewerPausesBeforeGoingBack ()
+	public void TrailerViewerResumesThePageItGoesBackTo ()
 	{
 		var app = Launch ();
 		Tap (app, Resource.Id.tra);
@@ -111,7 +111,7 @@ public class JobTests
 		web.FollowLink ("https://example.org/c");
 		Assert.False (web.Paused);
 		app.Back ();
-		Assert.True (web.Paused);
+		Assert.False (web.Paused);
 		Assert.Equal (trailer, web.Url);
 		Assert.IsType<WebTraActivity> (app.Top);
 	}
