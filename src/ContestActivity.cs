@@ -22,18 +22,18 @@ namespace MpDemo
 		/// </summary>
 		Button buttonSetWallpaper;
 		ImageView imagePreview;
-		Button but;
-		ImageView image;
-		Button bu;
-		ImageView ima;
-		Button b;
-		ImageView i;
-		Button u;
-		ImageView m;
-		Button butt;
-		ImageView imag;
-		Button bt;
-		ImageView ig;
+		Button buttonSetSha;
+		ImageView imageSha;
+		Button buttonSetSong;
+		ImageView imageSong;
+		Button buttonSetWall1;
+		ImageView imageWall1;
+		Button buttonSetWall2;
+		ImageView imageWall2;
+		Button buttonSetWall3;
+		ImageView imageWall3;
+		Button buttonSetWall4;
+		ImageView imageWall4;
 		protected override void OnCreate (Bundle bundle)
 		{
 			// SetContentView must run before any FindViewById, otherwise the lookups return null
@@ -48,36 +48,36 @@ namespace MpDemo
 			// SetResource.
 			imagePreview.SetImageResource (Resource.Drawable.yashnew);
 			buttonSetWallpaper.Click +=  ButtonSetWallpaper_Click;
-			but = FindViewById<Button> (Resource.Id.Shan);
-			image = FindViewById<ImageView> (Resource.Id.Prawn);
-			image.SetImageResource (Resource.Drawable.SHA);
+			buttonSetSha = FindViewById<Button> (Resource.Id.Shan);
+			imageSha = FindViewById<ImageView> (Resource.Id.Prawn);
+			imageSha.SetImageResource (Resource.Drawable.SHA);
 
-			but.Click +=  But_Click;
-			bu = FindViewById<Button> (Resource.Id.Shock);
-			ima = FindViewById<ImageView> (Resource.Id.Lock);
-			ima.SetImageResource (Resource.Drawable.Song);
+			buttonSetSha.Click +=  ButtonSetSha_Click;
+			buttonSetSong = FindViewById<Button> (Resource.Id.Shock);
+			imageSong = FindViewById<ImageView> (Resource.Id.Lock);
+			imageSong.SetImageResource (Resource.Drawable.Song);
 
-			bu.Click +=  Bu_Click;
-			b = FindViewById<Button> (Resource.Id.Kiss);
-			i = FindViewById<ImageView> (Resource.Id.Miss);
-			i.SetImageResource (Resource.Drawable.Wall1);
+			buttonSetSong.Click +=  ButtonSetSong_Click;
+			buttonSetWall1 = FindViewById<Button> (Resource.Id.Kiss);
+			imageWall1 = FindViewById<ImageView> (Resource.Id.Miss);
+			imageWall1.SetImageResource (Resource.Drawable.Wall1);
 
-			b.Click +=  B_Click;
-			u = FindViewById<Button> (Resource.Id.Luck);
-			m = FindViewById<ImageView> (Resource.Id.Duck);
-			m.SetImageResource (Resource.Drawable.Wall2);
+			buttonSetWall1.Click +=  ButtonSetWall1_Click;
+			buttonSetWall2 = FindViewById<Button> (Resource.Id.Luck);
+			imageWall2 = FindViewById<ImageView> (Resource.Id.Duck);
+			imageWall2.SetImageResource (Resource.Drawable.Wall2);
 
-			u.Click +=  U_Click;
-			butt = FindViewById<Button> (Resource.Id.Munk);
-			imag = FindViewById<ImageView> (Resource.Id.Hunk);
-			imag.SetImageResource (Resource.Drawable.Wall3);
+			buttonSetWall2.Click +=  ButtonSetWall2_Click;
+			buttonSetWall3 = FindViewById<Button> (Resource.Id.Munk);
+			imageWall3 = FindViewById<ImageView> (Resource.Id.Hunk);
+			imageWall3.SetImageResource (Resource.Drawable.Wall3);
 
-			butt.Click +=  Butt_Click;
-			bt = FindViewById<Button> (Resource.Id.Now);
-			ig = FindViewById<ImageView> (Resource.Id.Not);
-			ig.SetImageResource (Resource.Drawable.Wall4);
+			buttonSetWall3.Click +=  ButtonSetWall3_Click;
+			buttonSetWall4 = FindViewById<Button> (Resource.Id.Now);
+			imageWall4 = FindViewById<ImageView> (Resource.Id.Not);
+			imageWall4.SetImageResource (Resource.Drawable.Wall4);
 
-			bt.Click +=  Bt_Click;
+			buttonSetWall4.Click +=  ButtonSetWall4_Click;
 		}
 
 
@@ -85,7 +85,7 @@ namespace MpDemo
 		/// All seven handlers share this shape and differ only in the drawable id; a new wallpaper
 		/// needs a field pair, wiring in OnCreate and a handler like this.
 		/// </summary>
-		void Bt_Click (object sender, EventArgs e)
+		void ButtonSetWall4_Click (object sender, EventArgs e)
 		{
 			// The application context is used so the manager does not hold this activity.
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
@@ -98,7 +98,7 @@ namespace MpDemo
 			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
-		void Butt_Click (object sender, EventArgs e)
+		void ButtonSetWall3_Click (object sender, EventArgs e)
 		{
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
 			try {wpm.SetResource(Resource.Drawable.Wall3);
@@ -108,7 +108,7 @@ namespace MpDemo
 			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
-		void U_Click (object sender, EventArgs e)
+		void ButtonSetWall2_Click (object sender, EventArgs e)
 		{
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
 			try {wpm.SetResource(Resource.Drawable.Wall2);
@@ -118,7 +118,7 @@ namespace MpDemo
 			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
-		void B_Click (object sender, EventArgs e)
+		void ButtonSetWall1_Click (object sender, EventArgs e)
 		{
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
 			try {wpm.SetResource(Resource.Drawable.Wall1);
@@ -128,7 +128,7 @@ namespace MpDemo
 			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
-		void Bu_Click (object sender, EventArgs e)
+		void ButtonSetSong_Click (object sender, EventArgs e)
 		{
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
 			try {wpm.SetResource(Resource.Drawable.Song);
@@ -138,7 +138,7 @@ namespace MpDemo
 			}catch (Exception){Toast.MakeText(this, "Image could not be set as WallPaper" , ToastLength.Short).Show();}
 		}
 
-		void But_Click (object sender, EventArgs e)
+		void ButtonSetSha_Click (object sender, EventArgs e)
 		{
 			WallpaperManager wpm = WallpaperManager.GetInstance(this.ApplicationContext);
 			try {wpm.SetResource(Resource.Drawable.SHA);
