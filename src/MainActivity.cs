@@ -22,47 +22,47 @@ namespace MpDemo
 			SetContentView (Resource.Layout.Main);
 			// The button with id "still" opens the cast and crew screen, and the one with id
 			// "cast" opens the wallpapers; the ids do not match their targets.
-			var button = FindViewById<Button> (Resource.Id.still);
-			button.Click += (sender, e)=>
+			var castCrewButton = FindViewById<Button> (Resource.Id.still);
+			castCrewButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(CastcrewActivity));
 				};
 
-			var button1 = FindViewById<Button> (Resource.Id.cast);
-			button1.Click += (sender, e)=>
+			var wallpapersButton = FindViewById<Button> (Resource.Id.cast);
+			wallpapersButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(ContestActivity));
 				};
 
-			var button2 = FindViewById<Button> (Resource.Id.button1);
-			button2.Click += (sender, e)=>
+			var developerButton = FindViewById<Button> (Resource.Id.button1);
+			developerButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(Page1Activity));
 				};
 
-			var button3 = FindViewById<Button> (Resource.Id.media);
-			button3.Click += (sender, e)=>
+			var mediaButton = FindViewById<Button> (Resource.Id.media);
+			mediaButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(MediaActivity));
 				};
-			var button4 = FindViewById<Button> (Resource.Id.trailer);
-			button4.Click += (sender, e)=>
+			var meetUsButton = FindViewById<Button> (Resource.Id.trailer);
+			meetUsButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(TrailersActivity));
 				};
-			var button5 = FindViewById<Button> (Resource.Id.tra);
-			button5.Click += (sender, e)=>
+			var trailersButton = FindViewById<Button> (Resource.Id.tra);
+			trailersButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(TraActivity));
 				};
-			var button8 = FindViewById<Button> (Resource.Id.online);
-			button8.Click += (sender, e)=>
+			var onlineBookingButton = FindViewById<Button> (Resource.Id.online);
+			onlineBookingButton.Click += (sender, e)=>
 				{
 
 					StartActivity (typeof(WebOnlineActivity));
